@@ -13,8 +13,8 @@ namespace ChibroMètre_GUI
         /// Both images are loaded from the img folder when the form is built, so a missing file
         /// makes the constructor throw.
         /// </summary>
-        public Image darkmode = new Bitmap(Application.StartupPath + @"\img\darkmode.jpg");
-        public Image normalmode = new Bitmap(Application.StartupPath + @"\img\chibi.jpg");
+        public Image darkmode = new Bitmap(System.IO.Path.Combine(Application.StartupPath, "img", "darkmode.jpg"));
+        public Image normalmode = new Bitmap(System.IO.Path.Combine(Application.StartupPath, "img", "chibi.jpg"));
         public ChibroMetre()
         {
 
