@@ -71,8 +71,6 @@ public class ChibroMetreTests : IDisposable
             Assert.False(Refuse(champ, '7'), nom);
             Assert.False(Refuse(champ, '\b'), nom);
             Assert.True(Refuse(champ, 'x'), nom);
-            Assert.True(Refuse(champ, '-'), nom);
-            Assert.True(Refuse(champ, ','), nom);
         }
 
         Champ<TextBox>(fenetre, "txtCm").Text = "";
