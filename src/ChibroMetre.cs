@@ -133,14 +133,13 @@ namespace ChibroMètre_GUI
         }
 
         /// <summary>
-        /// Every field must hold digits here: double.Parse throws on an empty field, which happens
-        /// if a field is cleared after the buttons appear.
+        /// A field that was cleared after the buttons appeared, or holds pasted text that is not a
+        /// number, leaves the last result as it was.
         /// </summary>
         public void calcul(int rythme)
         {
-            cm = double.Parse(txtCm.Text);
-            freq = double.Parse(txtFreq.Text);
-            minute = double.Parse(txtMin.Text);
+            if (!double.TryParse(txtCm.Text, out cm) || !double.TryParse(txtFreq.Text, out freq) || !double.TryParse(txtMin.Text, out minute))
+                return;
 
             
 

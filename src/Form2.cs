@@ -25,13 +25,15 @@ namespace ChibroMètre_GUI
                 Fonctions.SyntaxeChiffre(e);
             };
 
-            // The weekly distance times the number of weeks; an emptied box hides the result.
+            // The weekly distance times the number of weeks; an emptied box, or pasted text that is
+            // not a number, hides the result.
             txtSemaines.TextChanged += (s, e) =>
             {
-                lblDistance.Visible = txtSemaines.Text != "";
-                if (txtSemaines.Text != "")
+                bool nombre = double.TryParse(txtSemaines.Text, out double semaines);
+                lblDistance.Visible = nombre;
+                if (nombre)
                 {
-                    lblDistance.Text = "La distance parcourue est de " + Math.Round(Program.resultatSemaine * double.Parse(txtSemaines.Text), 2) + " Km en " + txtSemaines.Text + " semaines";
+                    lblDistance.Text = "La distance parcourue est de " + Math.Round(Program.resultatSemaine * semaines, 2) + " Km en " + txtSemaines.Text + " semaines";
                 }
             };
 

@@ -101,6 +101,11 @@ public class ChibroMetreTests : IDisposable
         Champ<Button>(fenetre, "btnRtmEleve").PerformClick();
         Assert.Equal(1.26, Program.resultatSemaine, 10);
         Assert.Equal("La distace parcourus est de " + 1.26 + " Km par semaine", Champ<Label>(fenetre, "lblSemaine").Text);
+
+        // A field cleared once the buttons show leaves the last result.
+        Champ<TextBox>(fenetre, "txtCm").Text = "";
+        Champ<Button>(fenetre, "btnRtmFaible").PerformClick();
+        Assert.Equal(1.26, Program.resultatSemaine, 10);
     }
 
     [Fact]
@@ -154,6 +159,8 @@ public class ChibroMetreTests : IDisposable
         semaines.Text = "52";
         Assert.Equal("La distance parcourue est de " + 23.4 + " Km en 52 semaines", distance.Text);
         semaines.Text = "";
+        Assert.False(distance.Visible);
+        semaines.Text = "abc";
         Assert.False(distance.Visible);
     }
 
