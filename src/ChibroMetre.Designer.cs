@@ -35,7 +35,7 @@ namespace ChibroMètre_GUI
             this.txtFreq = new System.Windows.Forms.TextBox();
             this.lblMin = new System.Windows.Forms.Label();
             this.txtMin = new System.Windows.Forms.TextBox();
-            this.lblRymthe = new System.Windows.Forms.Label();
+            this.lblRythme = new System.Windows.Forms.Label();
             this.btnRtmFaible = new System.Windows.Forms.Button();
             this.btnRtmMoyenne = new System.Windows.Forms.Button();
             this.btnRtmEleve = new System.Windows.Forms.Button();
@@ -101,15 +101,15 @@ namespace ChibroMètre_GUI
             this.txtMin.TabIndex = 5;
             this.txtMin.Visible = false;
             // 
-            // lblRymthe
+            // lblRythme
             // 
-            this.lblRymthe.AutoSize = true;
-            this.lblRymthe.Location = new System.Drawing.Point(115, 201);
-            this.lblRymthe.Name = "lblRymthe";
-            this.lblRymthe.Size = new System.Drawing.Size(161, 16);
-            this.lblRymthe.TabIndex = 6;
-            this.lblRymthe.Text = "A quel rythme allez vous ?";
-            this.lblRymthe.Visible = false;
+            this.lblRythme.AutoSize = true;
+            this.lblRythme.Location = new System.Drawing.Point(115, 201);
+            this.lblRythme.Name = "lblRythme";
+            this.lblRythme.Size = new System.Drawing.Size(161, 16);
+            this.lblRythme.TabIndex = 6;
+            this.lblRythme.Text = "A quel rythme allez vous ?";
+            this.lblRythme.Visible = false;
             // 
             // btnRtmFaible
             // 
@@ -232,7 +232,7 @@ namespace ChibroMètre_GUI
             this.Controls.Add(this.btnRtmEleve);
             this.Controls.Add(this.btnRtmMoyenne);
             this.Controls.Add(this.btnRtmFaible);
-            this.Controls.Add(this.lblRymthe);
+            this.Controls.Add(this.lblRythme);
             this.Controls.Add(this.txtMin);
             this.Controls.Add(this.lblMin);
             this.Controls.Add(this.txtFreq);
@@ -259,7 +259,7 @@ namespace ChibroMètre_GUI
         private System.Windows.Forms.TextBox txtFreq;
         private System.Windows.Forms.Label lblMin;
         private System.Windows.Forms.TextBox txtMin;
-        private System.Windows.Forms.Label lblRymthe;
+        private System.Windows.Forms.Label lblRythme;
         private System.Windows.Forms.Button btnRtmFaible;
         private System.Windows.Forms.Button btnRtmMoyenne;
         private System.Windows.Forms.Button btnRtmEleve;

@@ -85,7 +85,7 @@ namespace ChibroMètre_GUI
             {
                 if (txtMin.Text != "")
                 {
-                    lblRymthe.Visible = true;
+                    lblRythme.Visible = true;
                     btnRtmEleve.Visible = true;
                     btnRtmFaible.Visible = true;
                     btnRtmMoyenne.Visible = true;

@@ -58,7 +58,7 @@ public class ChibroMetreTests : IDisposable
         Assert.NotNull(fenetre.BackgroundImage);
         Assert.True(Champ<TextBox>(fenetre, "txtCm").Visible);
         Assert.True(Champ<Label>(fenetre, "lblCm").Visible);
-        foreach (string nom in new[] { "txtFreq", "lblFreq", "txtMin", "lblRymthe", "btnRtmFaible", "lblSemaine", "btnLinkOui" })
+        foreach (string nom in new[] { "txtFreq", "lblFreq", "txtMin", "lblRythme", "btnRtmFaible", "lblSemaine", "btnLinkOui" })
             Assert.False(Champ<Control>(fenetre, nom).Visible, nom);
     }
 
@@ -82,7 +82,7 @@ public class ChibroMetreTests : IDisposable
         Assert.True(Champ<Label>(fenetre, "lblMin").Visible);
         Assert.False(Champ<Button>(fenetre, "btnRtmFaible").Visible);
         Champ<TextBox>(fenetre, "txtMin").Text = "10";
-        foreach (string nom in new[] { "lblRymthe", "btnRtmFaible", "btnRtmMoyenne", "btnRtmEleve" })
+        foreach (string nom in new[] { "lblRythme", "btnRtmFaible", "btnRtmMoyenne", "btnRtmEleve" })
             Assert.True(Champ<Control>(fenetre, nom).Visible, nom);
     }
 
