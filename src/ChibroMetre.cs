@@ -120,9 +120,9 @@ namespace ChibroMètre_GUI
             {
                 // The new window is shown before it is themed, and this form is hidden, not
                 // closed, so the application keeps running.
-                Form2 ak = new Form2();
-                ak.Show();
-                ak.open();
+                Form2 form2 = new Form2();
+                form2.Show();
+                form2.open();
                 this.Visible = false;
             };
 
