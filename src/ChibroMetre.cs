@@ -173,7 +173,6 @@ namespace ChibroMètre_GUI
         {
             if (Program.darkMode == true)
             {
-                Program.darkMode = true;
                 this.BackgroundImage = darkmode;
                 this.BackgroundImageLayout = ImageLayout.Stretch;
                 DarkModeStrip.ForeColor = Color.White;
@@ -185,10 +184,8 @@ namespace ChibroMètre_GUI
             }
             else
             {
-                Program.darkMode = false;
                 this.BackgroundImage = normalmode;
                 this.BackgroundImageLayout = ImageLayout.Stretch;
-                DarkModeStrip.ForeColor = Color.Black;
                 DarkModeStrip.ForeColor = Color.Black;
                 btnLinkNon.BackColor = Color.PeachPuff;
                 btnLinkOui.BackColor = Color.PeachPuff;
