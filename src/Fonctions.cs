@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using System.Windows;
 
 
 namespace ChibroMètre_GUI
@@ -12,9 +11,9 @@ namespace ChibroMètre_GUI
         /// </summary>
         public static void SyntaxeChiffre(System.Windows.Forms.KeyPressEventArgs e)
         {
-            // Only digits and backspace (0x08) get through, so typed input cannot contain signs,
+            // Only digits and backspace get through, so typed input cannot contain signs,
             // separators or letters.
-            if (!char.IsDigit(e.KeyChar) && e.KeyChar != 0x08)
+            if (!char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back)
                 e.Handled = true;
         }
     }
