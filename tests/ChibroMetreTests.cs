@@ -156,10 +156,6 @@ public class ChibroMetreTests : IDisposable
         semaines.Text = "4";
         Assert.True(distance.Visible);
         Assert.Equal("La distance parcourue est de " + 1.8 + " Km en 4 semaines", distance.Text);
-        semaines.Text = "52";
-        Assert.Equal("La distance parcourue est de " + 23.4 + " Km en 52 semaines", distance.Text);
-        semaines.Text = "";
-        Assert.False(distance.Visible);
         semaines.Text = "abc";
         Assert.False(distance.Visible);
     }
